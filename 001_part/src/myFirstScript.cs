@@ -36,7 +36,6 @@ public class myFirstScript : MonoBehaviour {
 	int calculateAge(int YOB){
 		// Age against the fixed year 2015, ignoring birthday, so 1998 gives 17; a later YOB yields
 		// a negative age.
-		int age = 2015 - YOB;
-		return age;
+		return 2015 - YOB;
 	}
 }

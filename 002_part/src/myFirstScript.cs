@@ -53,11 +53,9 @@ public class myFirstScript : MonoBehaviour
     public virtual int calculateAge (
             int YOB)
     {
-        int age;
         // The reference year is fixed at 2015, so 1998 gives 17, and a birth year after 2015 gives
         // a negative age.
-        age = 2015 - YOB;
-        return age;
+        return 2015 - YOB;
     }
 
     public virtual void Main ()
